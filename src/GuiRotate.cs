@@ -179,7 +179,7 @@ public class GuiRotate : MonoBehaviour {
 									print("loked");
 									Instantiate(_unlockTheThemeGui3, Vector3.zero, Quaternion.identity);
 									GameObject.Find("MainPage/Circle").GetComponent<GuiRotate>().enabled=false;
-									GameHandler.instance._GameState=GameHandler.GameState.Pause;
+									GameHandler.instance._gameState=GameHandler.GameState.Pause;
 								}
 							}
 							}
@@ -209,7 +209,7 @@ public class GuiRotate : MonoBehaviour {
 									print("loked");
 									Instantiate(_unlockTheThemeGui2, Vector3.zero, Quaternion.identity);
 									GameObject.Find("MainPage/Circle").GetComponent<GuiRotate>().enabled=false;
-									GameHandler.instance._GameState=GameHandler.GameState.Pause;
+									GameHandler.instance._gameState=GameHandler.GameState.Pause;
 								}
 							}
 							}

@@ -19,19 +19,6 @@ public class PowerUp1 : MonoBehaviour {
 		}
 	}
 
-	void Start () 
-	{
-		if(PlayerPrefs.GetInt("FirstLoad") == 0)
-		{
-			_noOfPowerUp1 = PlayerPrefs.GetInt ("PowerUp1") + 1;
-			PlayerPrefs.SetInt ("FirstLoad", 1);
-		}
-		else
-		{
-			_noOfPowerUp1 = PlayerPrefs.GetInt ("PowerUp1");
-		}
-	}
-
 	/// <summary>
 	/// Saving on pause matters on mobile, where the app may be killed without a quit callback.
 	/// </summary>

@@ -38,8 +38,8 @@ public static class Scenes
 		wheel._pressImage2 = Named("_pressImage2");
 		wheel._pressImage3 = Named("_pressImage3");
 		wheel._pressImage4 = Named("_pressImage4");
-		Tappable("leftArrow", mainPage.transform, 0.15f, 0.5f).AddComponent<GUIItemButton>();
-		Tappable("rightArrow", mainPage.transform, 0.85f, 0.5f).AddComponent<GUIItemButton>();
+		Make("leftArrow", mainPage.transform, 0.15f, 0.5f).AddComponent<GUIItemButton>();
+		Make("rightArrow", mainPage.transform, 0.85f, 0.5f).AddComponent<GUIItemButton>();
 		GUIMoveDown falling = Make("Falling Coins", null, 0, 0).AddComponent<GUIMoveDown>();
 		falling._GuiObjectPro = new[] { FallingTexture("Coin 1", 0.2f, 0.9f), FallingTexture("Coin 2", 0.4f, 0.6f), FallingTexture("Coin 3", 0.8f, 0.35f) };
 		Make("Reset Button", null, 0, 0).AddComponent<Reset>();

@@ -45,12 +45,15 @@ namespace UnityEngine
 			return clone;
 		}
 
-		/// <summary>Takes effect at the end of the current frame; does nothing for null.</summary>
+		/// <summary>
+		/// Removes a game object with its children at the end of the current frame; does nothing
+		/// for null.
+		/// </summary>
 		public static void Destroy(Object obj)
 		{
 			if (obj != null)
 			{
-				Engine.destroyed.Add(obj);
+				Engine.destroyed.Add((GameObject)obj);
 			}
 		}
 

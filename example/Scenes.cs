@@ -54,17 +54,11 @@ public static class Scenes
 		Item("player stats", options.transform, 0.3f, 0.2f);
 		options._mainPageScreen = Prefab("Main Page Screen").transform;
 		options._bgForStatsPage = Prefab("BgForStatsPage").transform;
-		GameObject statsPage = Prefab("ScreenManagerForStats");
-		StatsZoneGUIManager overview = StatsZone("Stats Overview", statsPage.transform, StatsZoneGUIManager.Stats.first, options._clickSound);
-		overview._screenManager = statsPage.AddComponent<ScreenManager>();
-		overview._mainpage = options._mainPageScreen;
-		Item("zone1", overview.transform, 0.3f, 0.6f);
-		Item("zone2", overview.transform, 0.5f, 0.6f);
-		Item("zone3", overview.transform, 0.7f, 0.6f);
-		Item("backFromStats", overview.transform, 0.5f, 0.3f);
-		StatsZone("stats 1", statsPage.transform, StatsZoneGUIManager.Stats.second, options._clickSound).gameObject.SetActive(false);
-		StatsZone("stats 2", statsPage.transform, StatsZoneGUIManager.Stats.third, options._clickSound).gameObject.SetActive(false);
-		StatsZone("stats 3", statsPage.transform, StatsZoneGUIManager.Stats.fourth, options._clickSound).gameObject.SetActive(false);
+		ScreenManager statsPage = Prefab("ScreenManagerForStats").AddComponent<ScreenManager>();
+		StatsZone("Stats Overview", statsPage, StatsZoneGUIManager.Stats.first, options);
+		StatsZone("stats 1", statsPage, StatsZoneGUIManager.Stats.second, options).gameObject.SetActive(false);
+		StatsZone("stats 2", statsPage, StatsZoneGUIManager.Stats.third, options).gameObject.SetActive(false);
+		StatsZone("stats 3", statsPage, StatsZoneGUIManager.Stats.fourth, options).gameObject.SetActive(false);
 		options._statsPageScreen = statsPage.transform;
 		Object.Instantiate(options.gameObject);
 	}
@@ -125,11 +119,18 @@ public static class Scenes
 		return options;
 	}
 
-	static StatsZoneGUIManager StatsZone(string name, Transform parent, StatsZoneGUIManager.Stats zone, GameObject clickSound)
+	/// <summary>A statistics screen of the stats page, with the page's ways to each zone and back.</summary>
+	static StatsZoneGUIManager StatsZone(string name, ScreenManager statsPage, StatsZoneGUIManager.Stats zone, OptionPageManage options)
 	{
-		StatsZoneGUIManager stats = Make(name, parent, 0.5f, 0.5f).AddComponent<StatsZoneGUIManager>();
+		StatsZoneGUIManager stats = Make(name, statsPage.transform, 0.5f, 0.5f).AddComponent<StatsZoneGUIManager>();
 		stats._statsZone = zone;
-		stats._clickSound = clickSound;
+		stats._clickSound = options._clickSound;
+		stats._screenManager = statsPage;
+		stats._mainpage = options._mainPageScreen;
+		Item("zone1", stats.transform, 0.3f, 0.6f);
+		Item("zone2", stats.transform, 0.5f, 0.6f);
+		Item("zone3", stats.transform, 0.7f, 0.6f);
+		Item("backFromStats", stats.transform, 0.5f, 0.3f);
 		stats._coinCollected = Text("coinCollected", stats.transform, 0.9f);
 		stats._currentLevel = Text("currentLevel", stats.transform, 0.85f);
 		stats._giftItemCollected = Text("giftItemCollected", stats.transform, 0.8f);

@@ -59,7 +59,7 @@ public class OptionsTests : SceneTest
 	}
 
 	[Fact]
-	public void StatisticsShowTheSavedValuesAndZoneOneShowsItsScreen()
+	public void StatisticsShowTheSavedValuesAndTheZonesShowTheirScreens()
 	{
 		PlayerPrefs.SetInt("levelCount", 7);
 		PlayerPrefs.SetInt("thatTimecoinInserted", 42);
@@ -70,12 +70,15 @@ public class OptionsTests : SceneTest
 		Run("tap zone1");
 		Assert.NotNull(GameObject.Find("ScreenManagerForStats(Clone)/stats 1"));
 		Assert.Null(GameObject.Find("Stats Overview"));
+		Run("tap zone3");
+		Assert.NotNull(GameObject.Find("ScreenManagerForStats(Clone)/stats 3"));
+		Assert.Null(GameObject.Find("stats 1"));
 	}
 
 	[Fact]
-	public void BackFromStatsRemovesTheStatisticsAndRestoresTheMainPage()
+	public void BackFromAZoneRemovesTheStatisticsAndRestoresTheMainPage()
 	{
-		Play("options", "tap player stats", "tap backFromStats");
+		Play("options", "tap player stats", "tap zone1", "tap backFromStats");
 		Assert.Null(GameObject.Find("ScreenManagerForStats(Clone)"));
 		Assert.Null(GameObject.Find("BgForStatsPage(Clone)"));
 		Assert.NotNull(GameObject.Find("Main Page Screen(Clone)"));

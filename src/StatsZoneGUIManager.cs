@@ -57,7 +57,7 @@ public class StatsZoneGUIManager : GUIItemsManager
 			break;
 		case Stats.second:
 			_coinCollected.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
-			_currentLevel.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
+			_currentLevel.text=PlayerPrefs.GetInt("levelCount").ToString();
 			_giftItemCollected.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
 			_playTime.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
 			_offlineTimeForCoinGeneration.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
@@ -66,7 +66,7 @@ public class StatsZoneGUIManager : GUIItemsManager
 			break;
 		case Stats.third:
 			_coinCollected.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
-			_currentLevel.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
+			_currentLevel.text=PlayerPrefs.GetInt("levelCount").ToString();
 			_giftItemCollected.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
 			_playTime.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
 			_offlineTimeForCoinGeneration.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
@@ -75,7 +75,7 @@ public class StatsZoneGUIManager : GUIItemsManager
 			break;
 		case Stats.fourth:
 			_coinCollected.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
-			_currentLevel.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
+			_currentLevel.text=PlayerPrefs.GetInt("levelCount").ToString();
 			_giftItemCollected.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
 			_playTime.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();
 			_offlineTimeForCoinGeneration.text=PlayerPrefs.GetInt("thatTimecoinInserted").ToString();

@@ -72,6 +72,7 @@ public class OptionsTests : SceneTest
 		Assert.Null(GameObject.Find("Stats Overview"));
 		Run("tap zone3");
 		Assert.NotNull(GameObject.Find("ScreenManagerForStats(Clone)/stats 3"));
+		Assert.Equal("7", Get<StatsZoneGUIManager>("stats 3")._currentLevel.text);
 		Assert.Null(GameObject.Find("stats 1"));
 	}
 

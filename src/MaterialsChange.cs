@@ -57,10 +57,10 @@ public class MaterialsChange : MonoBehaviour
         _transform = transform;
         // The GameObject's name decides both which key is read and whether the object is a group
         // or a single item. Renaming an object in the scene detaches it from its saved count.
-        // Matching is exact. A name that matches no case, including one carrying the "(Clone)"
-        // suffix Unity adds on Instantiate, runs no branch. In that case both fields keep their
-        // previous values, and those values still decide the material below.
-        switch (_transform.name)
+        // The "(Clone)" suffix Unity adds on Instantiate is dropped, so a copy reads the same key as
+        // its tile. A name that matches no case runs no branch. In that case both fields keep
+        // their previous values, and those values still decide the material below.
+        switch (_transform.name.Replace("(Clone)", ""))
         {
             // A group tile Level{a}{b} covers the three sub-items Level{a}{2b-1}1..3 and the three
             // sub-items Level{a}{2b}1..3. Example: Level13 reads 151 to 153 and 161 to 163. The
@@ -904,7 +904,7 @@ public class MaterialsChange : MonoBehaviour
     }
 
     /// <summary>
-    /// Lowers the field and the stored count by one when the field is 0 or more. DecreseSave
+    /// Lowers the field and the stored count by one when the field is above 0. DecreseSave
     /// subtracts from whatever is stored rather than writing the field, so the two can differ if
     /// they differed before. For a group tile only the field changes, and the next Update replaces
     /// it.
@@ -913,7 +913,7 @@ public class MaterialsChange : MonoBehaviour
     {
         // The test reads the in-memory field, which Update last loaded from PlayerPrefs, or from
         // the group minimum for a group tile. It does not read the stored count itself.
-        if (_thatTotalvalue >= 0)
+        if (_thatTotalvalue > 0)
         {
             _thatTotalvalue--;
             // Runs only when the check above passed, so the field and the stored count are lowered

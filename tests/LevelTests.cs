@@ -88,6 +88,9 @@ public class LevelTests : SceneTest
 		Assert.Equal(2, PlayerPrefs.GetInt("Level111"));
 		clone.decreseTotalvalue();
 		Assert.Equal(1, PlayerPrefs.GetInt("Level111"));
+		clone.decreseTotalvalue();
+		clone.decreseTotalvalue();
+		Assert.Equal(0, PlayerPrefs.GetInt("Level111"));
 		PlayerPrefs.DeleteAll();
 		Get<MaterialsChange>("Level11").increseTotalValue();
 		foreach (string key in new[] { "Level11", "Level111", "Level112", "Level113", "Level121", "Level122", "Level123" })

@@ -127,7 +127,6 @@ public class GuiRotate : MonoBehaviour {
 				}
 				else
 				{
-					timeAtMouseDown=0;
 					timeAtMouseUp=0;
 				}
 
@@ -308,7 +307,7 @@ public class GuiRotate : MonoBehaviour {
 					{
 						case  Position._first:
 							_rotate=RotationDir.right;
-							_transform.eulerAngles=new Vector3(0,Mathf.MoveTowardsAngle(_transform.eulerAngles.y,90,-_speed*Time.deltaTime),0);
+							_transform.eulerAngles=new Vector3(0,Mathf.MoveTowardsAngle(_transform.eulerAngles.y,270,_speed*Time.deltaTime),0);
 							if(Mathf.Abs(_transform.eulerAngles.y-270)<1)
 							{
 								GameObject.Find("leftArrow").GetComponent<GUIItemButton>().enabled=true;
@@ -335,7 +334,7 @@ public class GuiRotate : MonoBehaviour {
 						
 						case Position._third:
 							_rotate=RotationDir.right;
-							_transform.eulerAngles=new Vector3(0,Mathf.MoveTowardsAngle(_transform.eulerAngles.y,270,-_speed*Time.deltaTime),0);
+							_transform.eulerAngles=new Vector3(0,Mathf.MoveTowardsAngle(_transform.eulerAngles.y,90,_speed*Time.deltaTime),0);
 							if(Mathf.Abs(_transform.eulerAngles.y-90)<1)
 							{
 							GameObject.Find("leftArrow").GetComponent<GUIItemButton>().enabled=true;
@@ -374,7 +373,7 @@ public class GuiRotate : MonoBehaviour {
 						
 						case Position._first:
 							_rotate=RotationDir.left;
-							_transform.eulerAngles=new Vector3(0,Mathf.MoveTowardsAngle(_transform.eulerAngles.y,270,-_speed*Time.deltaTime),0);
+							_transform.eulerAngles=new Vector3(0,Mathf.MoveTowardsAngle(_transform.eulerAngles.y,90,_speed*Time.deltaTime),0);
 							if(Mathf.Abs(_transform.eulerAngles.y-90)<1)
 							{
 								GameObject.Find("leftArrow").GetComponent<GUIItemButton>().enabled=true;
@@ -400,7 +399,7 @@ public class GuiRotate : MonoBehaviour {
 						
 					case Position._third:
 							_rotate=RotationDir.left;
-							_transform.eulerAngles=new Vector3(0,Mathf.MoveTowardsAngle(_transform.eulerAngles.y,90,-_speed*Time.deltaTime),0);
+							_transform.eulerAngles=new Vector3(0,Mathf.MoveTowardsAngle(_transform.eulerAngles.y,270,_speed*Time.deltaTime),0);
 							if(Mathf.Abs(_transform.eulerAngles.y-270)<1)
 							{
 							GameObject.Find("leftArrow").GetComponent<GUIItemButton>().enabled=true;

@@ -103,8 +103,6 @@ public class OptionPageManage : GUIItemsManager
 			switch (Application.loadedLevel)
 			{
 			case 0:
-				ExternalInterfaceHandler.Instance.SendRequest (eEXTERNAL_REQ_TYPE.Hide_Banner_Ads, string.Empty, null);
-				
 				switch(GameObject.Find("Game Handler").GetComponent<GameHandler>()._gameState)
 				{
 				case GameHandler.GameState.MAIN_PAGE:
@@ -114,6 +112,7 @@ public class OptionPageManage : GUIItemsManager
 					}
 					break;
 				case GameHandler.GameState.GAME_PAUSE:
+					ExternalInterfaceHandler.Instance.SendRequest (eEXTERNAL_REQ_TYPE.Hide_Banner_Ads, string.Empty, null);
 					// Stamping _time here makes the MAIN_PAGE branch wait a full _timeInterval
 					// before it can react to a held Escape.
 					GameObject.Find("Game Handler").GetComponent<GameHandler>()._time=Time.timeSinceLevelLoad;
@@ -168,8 +167,8 @@ public class OptionPageManage : GUIItemsManager
 				}
 				break;
 			}
-			// This runs after the switch, whatever the scene index.
-			if(GameObject.Find("Game Handler").GetComponent<GameHandler>()._gameState==GameHandler.GameState.GAME_OPTION)
+			// This runs after the switch, whatever the scene index, and waits out the same interval.
+			if(GameObject.Find("Game Handler").GetComponent<GameHandler>()._gameState==GameHandler.GameState.GAME_OPTION && Time.timeSinceLevelLoad-GameObject.Find("Game Handler").GetComponent<GameHandler>()._time>GameObject.Find("Game Handler").GetComponent<GameHandler>()._timeInterval)
 			{
 				GameObject.Find("Game Handler").GetComponent<GameHandler>()._time=Time.timeSinceLevelLoad;
 				hideOption();

@@ -120,7 +120,7 @@ public class LevelTests : SceneTest
 	[Fact]
 	public void EscapeInLevelWithOptionsOpenShowsThePauseImageAndPauses()
 	{
-		Play("level", "key Escape");
+		Play("level", "wait 0.5", "key Escape");
 		Assert.NotNull(GameObject.Find("Pause Image(Clone)"));
 		Assert.Null(GameObject.Find("Option PageLevel(Clone)"));
 		Assert.Equal(GameHandler.GameState.GAME_PAUSE, GameHandler.instance._gameState);

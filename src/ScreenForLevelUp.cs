@@ -42,7 +42,7 @@ public class ScreenForLevelUp : GUIItemsManager
 		{
 			if(item.name=="okXp15")
 			{
-				GameObject xp15Object=Instantiate(_xp15,_placeWhereInstantiate,Quaternion.Euler(90,0,0))as GameObject;
+				Instantiate(_xp15,_placeWhereInstantiate,Quaternion.Euler(90,0,0));
 				GameObject.Find("CoinsAndTriggerContols").GetComponent<CoinsAndTrigger>().coinControls=true;
 				// Only active objects with the tag are returned. Only objects at the scene root
 				// are moved under _parent, and ones that already have a parent keep it. A freshly
@@ -62,7 +62,7 @@ public class ScreenForLevelUp : GUIItemsManager
 
 			if(item.name=="okXp30")
 			{
-				GameObject xp15Object=Instantiate(_xp30,_placeWhereInstantiate,Quaternion.Euler(90,0,0))as GameObject;
+				Instantiate(_xp30,_placeWhereInstantiate,Quaternion.Euler(90,0,0));
 				GameObject.Find("CoinsAndTriggerContols").GetComponent<CoinsAndTrigger>().coinControls=true;
 				foreach(GameObject temp in GameObject.FindGameObjectsWithTag("specialCoins"))
 				{
@@ -77,7 +77,7 @@ public class ScreenForLevelUp : GUIItemsManager
 
 			if(item.name=="okXp45")
 			{
-				GameObject xp15Object=Instantiate(_xp45,_placeWhereInstantiate,Quaternion.Euler(90,0,0))as GameObject;
+				Instantiate(_xp45,_placeWhereInstantiate,Quaternion.Euler(90,0,0));
 				GameObject.Find("CoinsAndTriggerContols").GetComponent<CoinsAndTrigger>().coinControls=true;
 				foreach(GameObject temp in GameObject.FindGameObjectsWithTag("specialCoins"))
 				{
@@ -91,7 +91,7 @@ public class ScreenForLevelUp : GUIItemsManager
 			}
 			if(item.name=="okCloud")
 			{
-				GameObject xp15Object=Instantiate(_cloud,_placeWhereInstantiate,Quaternion.Euler(90,0,0))as GameObject;
+				Instantiate(_cloud,_placeWhereInstantiate,Quaternion.Euler(90,0,0));
 				GameObject.Find("CoinsAndTriggerContols").GetComponent<CoinsAndTrigger>().coinControls=true;
 				foreach(GameObject temp in GameObject.FindGameObjectsWithTag("specialCoins"))
 				{
@@ -105,13 +105,13 @@ public class ScreenForLevelUp : GUIItemsManager
 			}
 			if(item.name=="okGiant")
 			{
-				GameObject xp15Object=Instantiate(_giant,_placeWhereInstantiate,Quaternion.Euler(90,0,0))as GameObject;
+				Instantiate(_giant,_placeWhereInstantiate,Quaternion.Euler(90,0,0));
 				GameObject.Find("CoinsAndTriggerContols").GetComponent<CoinsAndTrigger>().coinControls=true;
 				Destroy(gameObject);
 			}
 			if(item.name=="okShake")
 			{
-				GameObject xp15Object=Instantiate(_shake,_placeWhereInstantiate,Quaternion.Euler(90,0,0))as GameObject;
+				Instantiate(_shake,_placeWhereInstantiate,Quaternion.Euler(90,0,0));
 				GameObject.Find("CoinsAndTriggerContols").GetComponent<CoinsAndTrigger>().coinControls=true;
 				foreach(GameObject temp in GameObject.FindGameObjectsWithTag("specialCoins"))
 				{
@@ -125,7 +125,7 @@ public class ScreenForLevelUp : GUIItemsManager
 			}
 			if(item.name=="okShower")
 			{
-				GameObject xp15Object=Instantiate(_shower,_placeWhereInstantiate,Quaternion.Euler(90,0,0))as GameObject;
+				Instantiate(_shower,_placeWhereInstantiate,Quaternion.Euler(90,0,0));
 				GameObject.Find("CoinsAndTriggerContols").GetComponent<CoinsAndTrigger>().coinControls=true;
 				foreach(GameObject temp in GameObject.FindGameObjectsWithTag("specialCoins"))
 				{
@@ -139,7 +139,7 @@ public class ScreenForLevelUp : GUIItemsManager
 			}
 			if(item.name=="okWall")
 			{
-				GameObject xp15Object=Instantiate(_wall,_placeWhereInstantiate,Quaternion.Euler(90,0,0))as GameObject;
+				Instantiate(_wall,_placeWhereInstantiate,Quaternion.Euler(90,0,0));
 				GameObject.Find("CoinsAndTriggerContols").GetComponent<CoinsAndTrigger>().coinControls=true;
 				foreach(GameObject temp in GameObject.FindGameObjectsWithTag("specialCoins"))
 				{

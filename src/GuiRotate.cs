@@ -30,7 +30,7 @@ public class GuiRotate : MonoBehaviour {
 	public 				Position 		_circlePosition;
 	private 			Transform 		_transform;
 	public 				int				_levelNo;
-	string 				s1,s2;
+	string 				nameAtMouseDown,nameAtMouseUp;
 	float				timeAtMouseDown,timeAtMouseUp;
 	GameObject			clickOn;
 	public RotationDir _rotate;
@@ -72,7 +72,7 @@ public class GuiRotate : MonoBehaviour {
 				if(Input.GetMouseButtonDown(0))
 				{
 
-					s1=hit.collider.name;
+					nameAtMouseDown=hit.collider.name;
 					timeAtMouseDown = Time.time;
 					switch(_circlePosition)
 					{
@@ -121,7 +121,7 @@ public class GuiRotate : MonoBehaviour {
 				else 
 					if(Input.GetMouseButtonUp(0))
 					{
-					s2=hit.collider.name;
+					nameAtMouseUp=hit.collider.name;
 					timeAtMouseUp=Time.time;
 					reset();
 				}
@@ -130,7 +130,7 @@ public class GuiRotate : MonoBehaviour {
 					timeAtMouseUp=0;
 				}
 
-				if(s1==s2 && (timeAtMouseUp-timeAtMouseDown)>.05f)
+				if(nameAtMouseDown==nameAtMouseUp && (timeAtMouseUp-timeAtMouseDown)>.05f)
 				{
 				if(hit.collider.name=="1" && _circlePosition==Position._first|| hit.collider.name=="4" && _circlePosition==Position._second||
 				   hit.collider.name=="3" && _circlePosition==Position._third|| hit.collider.name=="2" && _circlePosition==Position._fourth)
@@ -258,11 +258,11 @@ public class GuiRotate : MonoBehaviour {
 			_speed=m_saveSpeed;
 		}
 
-		foreach(Transform fil in _transform)
+		foreach(Transform child in _transform)
 		{
 			if(imagestate==image.front)
 			{
-				fil.eulerAngles=new Vector3(0,180,180);
+				child.eulerAngles=new Vector3(0,180,180);
 			}
 		}
 

@@ -2154,13 +2154,9 @@ public class MaterialsChange : MonoBehaviour
     {
         for (int i = 0; i < _valueOfItem.Length; i++)
         {
-            // When the running minimum is already smaller, it is kept. An equal value falls to the
-            // else branch and writes the same number, so ties change nothing.
-            if (min < _valueOfItem[i])
-            {
-                min = min;
-            }
-            else
+            // A value at or below the running minimum replaces it. A smaller minimum is kept, and an
+            // equal value writes the same number, so ties change nothing.
+            if (_valueOfItem[i] <= min)
             {
                 // This is the new smallest value so far. Negative counts are taken as they are, so
                 // a group can report a value below zero and show black.
